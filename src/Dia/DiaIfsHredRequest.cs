@@ -1,0 +1,22 @@
+using System.Text.Json.Serialization;
+
+namespace GalbeLor.Erp.Model.Dia
+{
+    /// <summary>
+    /// Login request envelope; the wrapper name selects the login operation.
+    /// </summary>
+    public class DiaLogin
+    {
+        [JsonPropertyName("login")]
+        public DiaLoginSub Login { get; set; }
+    }
+
+    /// <summary>
+    /// Carries the API key sent with the login request.
+    /// </summary>
+    public class DiaLoginSubParams
+    {
+        [JsonPropertyName("apikey")]
+        public string? ApiKey { get; set; }
+    }
+}
