@@ -12,6 +12,21 @@ namespace GalbeLor.Erp.Model.Dia
     }
 
     /// <summary>
+    /// The credentials that the transfer settings hold as KullaniciAdi, Sifre and ApiKey.
+    /// </summary>
+    public class DiaLoginSub
+    {
+        [JsonPropertyName("username")]
+        public string? Username { get; set; }
+
+        [JsonPropertyName("password")]
+        public string? Password { get; set; }
+
+        [JsonPropertyName("params")]
+        public DiaLoginSubParams? Params { get; set; }
+    }
+
+    /// <summary>
     /// Carries the API key sent with the login request.
     /// </summary>
     public class DiaLoginSubParams

@@ -1,7 +1,7 @@
 namespace GalbeLor.Erp.Model.Dia;
 using System.Text.Json.Serialization;
-using Telvenor.Model.General;
-using GalbeLor.Erp.Model.Dia.Enum;
+using Alpata.Model.General;
+using GalbeLor.Erp.Model.Enums;
 
 /// <summary>
 /// Branch key sent to and read from the remote ERP as JSON.

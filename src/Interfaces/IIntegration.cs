@@ -1,5 +1,3 @@
-using Alpata.Data.Entities.Base;
-using Alpata.Model.Entities;
 using Alpata.Model.General;
 using GalbeLor.Erp.Model.Dia;
 using GalbeLor.Erp.Model.Entities;
