@@ -29,11 +29,7 @@ public class DiaFaturaKart
     [JsonPropertyName("ontanimli_uuid")]
     public string OnTanimliUuid { get; set; }
 
-    /// <summary>
-    /// The JSON key carries a trailing space, so it matches only an incoming property spelled
-    /// exactly the same way, space included; on output the key is written with the space.
-    /// </summary>
-    [JsonPropertyName("_uuid ")]
+    [JsonPropertyName("_uuid")]
     public string _uuid { get; set; }
 
     /// <summary>

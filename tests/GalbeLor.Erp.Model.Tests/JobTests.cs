@@ -37,7 +37,7 @@ public class JobTests
     [Fact]
     public void SalesInvoice_SendsLinesAndBranchUnderScfFaturaEkle()
     {
-        var kart = new DiaFaturaKart { Fisno = "F-1", KeySisSubeSource = new KeySisSubeSource { Subekodu = "MERKEZ" } };
+        var kart = new DiaFaturaKart { Fisno = "F-1", _uuid = "7f3c9a2e-uuid", KeySisSubeSource = new KeySisSubeSource { Subekodu = "MERKEZ" } };
         kart.MKalemler.Add(new DiaFaturaMKalemler { KartKodu = "STK-1", Miktar = 2, Birimfiyati = 10.5 });
         kart.MKalemler.Add(new DiaFaturaMKalemler { KartKodu = "STK-2", Miktar = 1, Birimfiyati = 4 });
 
@@ -48,6 +48,7 @@ public class JobTests
 
         Assert.Equal("s", ekle.GetProperty("session_id").GetString());
         var sent = ekle.GetProperty("kart");
+        Assert.Equal("7f3c9a2e-uuid", sent.GetProperty("_uuid").GetString());
         Assert.Equal("MERKEZ", sent.GetProperty("_key_sis_sube_source").GetProperty("subekodu").GetString());
         var lines = sent.GetProperty("m_kalemler");
         Assert.Equal(2, lines.GetArrayLength());
