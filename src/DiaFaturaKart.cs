@@ -662,8 +662,7 @@ public class DiaFaturaMKalemler
 }
 
 /// <summary>
-/// One payment row. Tutar is an int, so fractional amounts cannot be carried and assigning one
-/// requires an explicit cast that drops the fraction.
+/// One payment row; Tutar is a double like the line amounts, so kuruş are carried.
 /// </summary>
 public class MOdemeler
 {
@@ -671,7 +670,7 @@ public class MOdemeler
     public int KeyScfOdemePlani { get; set; }
 
     [JsonPropertyName("tutar")]
-    public int Tutar { get; set; }
+    public double Tutar { get; set; }
 }
 
 /// <summary>

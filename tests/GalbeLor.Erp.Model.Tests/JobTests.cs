@@ -40,6 +40,7 @@ public class JobTests
         var kart = new DiaFaturaKart { Fisno = "F-1", _uuid = "7f3c9a2e-uuid", KeySisSubeSource = new KeySisSubeSource { Subekodu = "MERKEZ" } };
         kart.MKalemler.Add(new DiaFaturaMKalemler { KartKodu = "STK-1", Miktar = 2, Birimfiyati = 10.5 });
         kart.MKalemler.Add(new DiaFaturaMKalemler { KartKodu = "STK-2", Miktar = 1, Birimfiyati = 4 });
+        kart.MOdemeler = [new MOdemeler { KeyScfOdemePlani = 5, Tutar = 150.25 }];
 
         var ekle = Sent(new DiaFatura
         {
@@ -55,6 +56,7 @@ public class JobTests
         Assert.Equal("STK-1", lines[0].GetProperty("kartkodu").GetString());
         Assert.Equal(10.5, lines[0].GetProperty("birimfiyati").GetDouble());
         Assert.Equal("STK-2", lines[1].GetProperty("kartkodu").GetString());
+        Assert.Equal(150.25, sent.GetProperty("m_odemeler")[0].GetProperty("tutar").GetDouble());
 
         var answer = JsonSerializer.Deserialize<DiaResponseBase>("""{"code":"200","msg":"","key":9876}""")!;
         Assert.Equal(9876, ((JsonElement)answer.Key!).GetInt64());
